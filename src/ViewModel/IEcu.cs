@@ -1,0 +1,9 @@
+namespace CanBusDiagnosticsTool.ViewModel
+{
+    /// <summary>
+    /// One module (ECU) seen on the bus.
+    /// </summary>
+    public interface IEcu
+    {
+    }
+}
