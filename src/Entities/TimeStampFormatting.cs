@@ -45,9 +45,17 @@ namespace CanBusDiagnosticsTool.Entities
         public static string FormatTimeStamp(double elapsedTimeInSeconds, bool fromSeconds)
         {
             if (!fromSeconds)
-                return TimeSpan.FromMilliseconds(Convert.ToDouble(elapsedTimeInSeconds)).ToString("hh\\:mm\\:ss");
+                return FormatElapsedTime(TimeSpan.FromMilliseconds(Convert.ToDouble(elapsedTimeInSeconds)));
             else
-                return TimeSpan.FromSeconds(Convert.ToDouble(elapsedTimeInSeconds)).ToString("hh\\:mm\\:ss");
+                return FormatElapsedTime(TimeSpan.FromSeconds(Convert.ToDouble(elapsedTimeInSeconds)));
+        }
+
+        /// <summary>
+        /// Shows the whole hours, days included, so 25 hours gives "25:00:00".
+        /// </summary>
+        private static string FormatElapsedTime(TimeSpan elapsedTime)
+        {
+            return ((int)elapsedTime.TotalHours).ToString("00") + elapsedTime.ToString("\\:mm\\:ss");
         }
     }
 }

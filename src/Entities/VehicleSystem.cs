@@ -26,7 +26,7 @@ namespace CanBusDiagnosticsTool.Entities
                 industryGroupId = value;
                 // Without both values the lookup would read the Value of an empty nullable and
                 // throw, so it waits for the other id.
-                if (VehicleSystemId != null)
+                if (value != null && VehicleSystemId != null)
                 {
                     SetVehicleSystemDescription();
                 }
@@ -47,7 +47,7 @@ namespace CanBusDiagnosticsTool.Entities
             set
             {
                 vehicleSystemId = value;
-                if (industryGroupId != null)
+                if (industryGroupId != null && value != null)
                 {
                     SetVehicleSystemDescription();
                 }

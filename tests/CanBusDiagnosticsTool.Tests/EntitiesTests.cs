@@ -38,6 +38,12 @@ namespace CanBusDiagnosticsTool.Tests
 
             var systemFirst = new VehicleSystem { VehicleSystemId = 7, IndustryGroupId = 2 };
             Assert.Equal("Harvesters", systemFirst.VehicleSystemDescription);
+            systemFirst.VehicleSystemId = null;
+            Assert.Equal("Harvesters", systemFirst.VehicleSystemDescription);
+            systemFirst.VehicleSystemId = 7;
+            systemFirst.IndustryGroupId = null;
+            Assert.Equal("Harvesters", systemFirst.VehicleSystemDescription);
+            systemFirst.IndustryGroupId = 2;
 
             systemFirst.VehicleSystemId = 18;
             Assert.Equal("Uknown System Id", systemFirst.VehicleSystemDescription);
