@@ -45,9 +45,9 @@ namespace CanBusDiagnosticsTool.Entities
         public static string FormatTimeStamp(double elapsedTimeInSeconds, bool fromSeconds)
         {
             if (!fromSeconds)
-                return FormatElapsedTime(TimeSpan.FromMilliseconds(Convert.ToDouble(elapsedTimeInSeconds)));
+                return FormatElapsedTime(TimeSpan.FromMilliseconds(elapsedTimeInSeconds));
             else
-                return FormatElapsedTime(TimeSpan.FromSeconds(Convert.ToDouble(elapsedTimeInSeconds)));
+                return FormatElapsedTime(TimeSpan.FromSeconds(elapsedTimeInSeconds));
         }
 
         /// <summary>
