@@ -39,15 +39,15 @@ namespace CanBusDiagnosticsTool.Entities
         }
 
         /// <summary>
-        /// The parameter name says seconds, but when fromSeconds is false the value is read as
-        /// milliseconds.
+        /// Reads elapsedTime as seconds when fromSeconds is true, and as milliseconds when it is
+        /// false.
         /// </summary>
-        public static string FormatTimeStamp(double elapsedTimeInSeconds, bool fromSeconds)
+        public static string FormatTimeStamp(double elapsedTime, bool fromSeconds)
         {
             if (!fromSeconds)
-                return FormatElapsedTime(TimeSpan.FromMilliseconds(elapsedTimeInSeconds));
+                return FormatElapsedTime(TimeSpan.FromMilliseconds(elapsedTime));
             else
-                return FormatElapsedTime(TimeSpan.FromSeconds(elapsedTimeInSeconds));
+                return FormatElapsedTime(TimeSpan.FromSeconds(elapsedTime));
         }
 
         /// <summary>
